@@ -20,6 +20,12 @@ namespace Interop.SampleStatusServer {
     }
 
     [ComImport()]
+    [Guid("06E044F2-2A96-11D5-8AB6-00C04F1961F5")]
+    [CoClass(typeof(BatchInfoClass))]
+    public interface BatchInfo : IBatchInfo {
+    }
+
+    [ComImport()]
     [Guid("06E044F3-2A96-11D5-8AB6-00C04F1961F5")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -182,6 +188,12 @@ namespace Interop.SampleStatusServer {
     }
 
     [ComImport()]
+    [Guid("06E04504-2A96-11D5-8AB6-00C04F1961F5")]
+    [CoClass(typeof(QueueSnapshotClass))]
+    public interface QueueSnapshot : IQueueSnapshot {
+    }
+
+    [ComImport()]
     [Guid("06E04505-2A96-11D5-8AB6-00C04F1961F5")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -219,6 +231,19 @@ namespace Interop.SampleStatusServer {
         S_MAX_STATUS = 11,
     }
 
+    /// <summary>
+    /// No member of a sample is called here and its interface id is not known, so this stays an
+    /// empty marker for what IBatchInfo.AddSampleInfo takes.
+    /// </summary>
+    public interface SampleInfo {
+    }
+
+    [ComImport()]
+    [Guid("1A8F317D-291E-11D5-8AB4-00C04F1961F5")]
+    [CoClass(typeof(SampleStatusSvrClass))]
+    public interface SampleStatusSvr : ISampleStatusSvr, _ISampleStatusSvrEvents_Event {
+    }
+
     [ComImport()]
     [Guid("1A8F317E-291E-11D5-8AB4-00C04F1961F5")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -254,6 +279,32 @@ namespace Interop.SampleStatusServer {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UnsubscribeFromQSD();
+        
+        public virtual extern event _ISampleStatusSvrEvents_BatchStartTimeUpdateEventHandler BatchStartTimeUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_SampleDurationUpdateEventHandler SampleDurationUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_ChangeStatusUpdateEventHandler ChangeStatusUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_DeleteBatchUpdateEventHandler DeleteBatchUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_DeleteSampleUpdateEventHandler DeleteSampleUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_InsertBatchUpdateEventHandler InsertBatchUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_ManualSyncUpdateEventHandler ManualSyncUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_MoveBatchUpdateEventHandler MoveBatchUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_QServerStateUpdateEventHandler QServerStateUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_QueueSnapshotUpdateEventHandler QueueSnapshotUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_SampleStartTimeUpdateEventHandler SampleStartTimeUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_StartTimeCountUpdateEventHandler StartTimeCountUpdate;
+        
+        public virtual extern event _ISampleStatusSvrEvents_MSAcquisitionStatusUpdateEventHandler MSAcquisitionStatusUpdate;
     }
 
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -329,6 +380,40 @@ namespace Interop.SampleStatusServer {
 
     [ComVisible(false)]
     public delegate void _ISampleStatusSvrEvents_DeleteSampleUpdateEventHandler([MarshalAs(UnmanagedType.IDispatch)] object pdispDeleteSample);
+
+    /// <summary>
+    /// The .NET face of the source interface _ISampleStatusSvrEvents; the COM runtime creates the
+    /// provider named below to attach handlers to these events.
+    /// </summary>
+    [ComEventInterface(typeof(_ISampleStatusSvrEvents), typeof(_ISampleStatusSvrEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _ISampleStatusSvrEvents_Event {
+        event _ISampleStatusSvrEvents_BatchStartTimeUpdateEventHandler BatchStartTimeUpdate;
+        
+        event _ISampleStatusSvrEvents_SampleDurationUpdateEventHandler SampleDurationUpdate;
+        
+        event _ISampleStatusSvrEvents_ChangeStatusUpdateEventHandler ChangeStatusUpdate;
+        
+        event _ISampleStatusSvrEvents_DeleteBatchUpdateEventHandler DeleteBatchUpdate;
+        
+        event _ISampleStatusSvrEvents_DeleteSampleUpdateEventHandler DeleteSampleUpdate;
+        
+        event _ISampleStatusSvrEvents_InsertBatchUpdateEventHandler InsertBatchUpdate;
+        
+        event _ISampleStatusSvrEvents_ManualSyncUpdateEventHandler ManualSyncUpdate;
+        
+        event _ISampleStatusSvrEvents_MoveBatchUpdateEventHandler MoveBatchUpdate;
+        
+        event _ISampleStatusSvrEvents_QServerStateUpdateEventHandler QServerStateUpdate;
+        
+        event _ISampleStatusSvrEvents_QueueSnapshotUpdateEventHandler QueueSnapshotUpdate;
+        
+        event _ISampleStatusSvrEvents_SampleStartTimeUpdateEventHandler SampleStartTimeUpdate;
+        
+        event _ISampleStatusSvrEvents_StartTimeCountUpdateEventHandler StartTimeCountUpdate;
+        
+        event _ISampleStatusSvrEvents_MSAcquisitionStatusUpdateEventHandler MSAcquisitionStatusUpdate;
+    }
 
     [ComVisible(false)]
     public delegate void _ISampleStatusSvrEvents_InsertBatchUpdateEventHandler([MarshalAs(UnmanagedType.IDispatch)] object pdispInsertBatch);

@@ -816,6 +816,105 @@ namespace Interop.SampleStatusServer
                 System.Threading.Monitor.Exit(this);
             }
         }
+        /// <summary>
+        /// The events of _ISampleStatusSvrEvents_Event route to the add and remove methods above;
+        /// C# reserves those method names, so the events are implemented explicitly.
+        /// </summary>
+        event _ISampleStatusSvrEvents_BatchStartTimeUpdateEventHandler _ISampleStatusSvrEvents_Event.BatchStartTimeUpdate
+        {
+            add { add_BatchStartTimeUpdate(value); }
+            remove { remove_BatchStartTimeUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_SampleDurationUpdateEventHandler _ISampleStatusSvrEvents_Event.SampleDurationUpdate
+        {
+            add { add_SampleDurationUpdate(value); }
+            remove { remove_SampleDurationUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_ChangeStatusUpdateEventHandler _ISampleStatusSvrEvents_Event.ChangeStatusUpdate
+        {
+            add { add_ChangeStatusUpdate(value); }
+            remove { remove_ChangeStatusUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_DeleteBatchUpdateEventHandler _ISampleStatusSvrEvents_Event.DeleteBatchUpdate
+        {
+            add { add_DeleteBatchUpdate(value); }
+            remove { remove_DeleteBatchUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_DeleteSampleUpdateEventHandler _ISampleStatusSvrEvents_Event.DeleteSampleUpdate
+        {
+            add { add_DeleteSampleUpdate(value); }
+            remove { remove_DeleteSampleUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_InsertBatchUpdateEventHandler _ISampleStatusSvrEvents_Event.InsertBatchUpdate
+        {
+            add { add_InsertBatchUpdate(value); }
+            remove { remove_InsertBatchUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_ManualSyncUpdateEventHandler _ISampleStatusSvrEvents_Event.ManualSyncUpdate
+        {
+            add { add_ManualSyncUpdate(value); }
+            remove { remove_ManualSyncUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_MoveBatchUpdateEventHandler _ISampleStatusSvrEvents_Event.MoveBatchUpdate
+        {
+            add { add_MoveBatchUpdate(value); }
+            remove { remove_MoveBatchUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_QServerStateUpdateEventHandler _ISampleStatusSvrEvents_Event.QServerStateUpdate
+        {
+            add { add_QServerStateUpdate(value); }
+            remove { remove_QServerStateUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_QueueSnapshotUpdateEventHandler _ISampleStatusSvrEvents_Event.QueueSnapshotUpdate
+        {
+            add { add_QueueSnapshotUpdate(value); }
+            remove { remove_QueueSnapshotUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_SampleStartTimeUpdateEventHandler _ISampleStatusSvrEvents_Event.SampleStartTimeUpdate
+        {
+            add { add_SampleStartTimeUpdate(value); }
+            remove { remove_SampleStartTimeUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_StartTimeCountUpdateEventHandler _ISampleStatusSvrEvents_Event.StartTimeCountUpdate
+        {
+            add { add_StartTimeCountUpdate(value); }
+            remove { remove_StartTimeCountUpdate(value); }
+        }
+        event _ISampleStatusSvrEvents_MSAcquisitionStatusUpdateEventHandler _ISampleStatusSvrEvents_Event.MSAcquisitionStatusUpdate
+        {
+            add { add_MSAcquisitionStatusUpdate(value); }
+            remove { remove_MSAcquisitionStatusUpdate(value); }
+        }
+
+        /// <summary>
+        /// Cleanup called by Dispose: unadvises every sink still attached and releases the
+        /// connection point. It is a plain method, since C# lets no destructor be called directly,
+        /// and being cleanup code it lets no exception out.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int n = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < n; i++)
+                    {
+                        _ISampleStatusSvrEvents_SinkHelper helper = (_ISampleStatusSvrEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
         // Summary:
         //     Initializes a new instance of the Interop.SampleStatusServer._ISampleStatusSvrEvents_EventProvider
         //     class that is associated with the specified System.Runtime.InteropServices.ComTypes.IConnectionPointContainer.
