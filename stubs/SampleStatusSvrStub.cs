@@ -141,36 +141,22 @@ namespace Interop.SampleStatusServer.Stubs
     /// <summary>
     /// A batch and its samples, in place of BatchInfoClass.
     /// </summary>
-    public sealed class BatchInfoStub : BatchInfo
+    public sealed class BatchInfoStub : System.Collections.ArrayList, BatchInfo
     {
-        private readonly System.Collections.ArrayList m_Samples = new System.Collections.ArrayList();
-
-        public System.Collections.IEnumerator GetEnumerator()
-        {
-            return m_Samples.GetEnumerator();
-        }
-
         public void AddSampleInfo(SampleInfo pSampleInfo)
         {
-            m_Samples.Add(pSampleInfo);
+            Add(pSampleInfo);
         }
     }
 
     /// <summary>
     /// A queue snapshot and its batches, in place of QueueSnapshotClass.
     /// </summary>
-    public sealed class QueueSnapshotStub : QueueSnapshot
+    public sealed class QueueSnapshotStub : System.Collections.ArrayList, QueueSnapshot
     {
-        private readonly System.Collections.ArrayList m_Batches = new System.Collections.ArrayList();
-
-        public System.Collections.IEnumerator GetEnumerator()
-        {
-            return m_Batches.GetEnumerator();
-        }
-
         public void AddBatchInfo(BatchInfo pBatchInfo)
         {
-            m_Batches.Add(pBatchInfo);
+            Add(pBatchInfo);
         }
     }
 }
