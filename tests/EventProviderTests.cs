@@ -1,5 +1,5 @@
-// Jobs 3 to 5 of the library: attach and detach handlers through the event provider, and dispose
-// it, with the stand-in in stubs/ in the COM server's and the COM runtime's place.
+// Attach and detach handlers through the library's event provider, and dispose it, with the
+// stand-in in stubs/ in the COM server's and the COM runtime's place.
 
 namespace Interop.SampleStatusServer.Tests
 {
