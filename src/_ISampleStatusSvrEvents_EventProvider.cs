@@ -33,11 +33,11 @@ namespace Interop.SampleStatusServer
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
             // Interface id of the outgoing event interface. It must match the id the server
             // exposes, or FindConnectionPoint fails and no handler can be attached.
-            System.Guid RIID = new System.Guid(new byte[] { 0x7F, 0x31, 0x8F, 0x1A, 0x1E, 0x29, 0xD5, 0x11, 0x8A, 0xB4, 0x0, 0xC0, 0x4F, 0x19, 0x61, 0xF5 });
+            System.Guid RIID = typeof(_ISampleStatusSvrEvents).GUID;
             // A COM failure here surfaces as an exception out of the add call, and
             // m_ConnectionPoint stays null, so the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref RIID, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // A fresh list is created on each Init, so helpers from an earlier connection point
             // are never carried over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
