@@ -62,13 +62,10 @@ namespace Interop.SampleStatusServer
                 // registered sink once per event. Attaching the same delegate twice gives two
                 // calls per event.
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
                 // If Advise throws, the helper is never added to the list, so no cookie is left
-                // without an entry.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                // The cookie from Advise is the only way to detach this sink later, so it is
-                // stored on the helper.
-                helper.m_dwCookie = cookie;
+                // without an entry. The cookie from Advise is the only way to detach this sink
+                // later, so it is stored on the helper.
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is set after Advise, so an event that arrives in between finds a
                 // null delegate and is skipped by the null check in the sink.
                 helper.m_BatchStartTimeUpdateDelegate = d;
@@ -145,9 +142,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SampleDurationUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -202,9 +197,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangeStatusUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -259,9 +252,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DeleteBatchUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -316,9 +307,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DeleteSampleUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -373,9 +362,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_InsertBatchUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -430,9 +417,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ManualSyncUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -487,9 +472,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MoveBatchUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -544,9 +527,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_QServerStateUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -601,9 +582,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_QueueSnapshotUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -658,9 +637,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SampleStartTimeUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -715,9 +692,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_StartTimeCountUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -772,9 +747,7 @@ namespace Interop.SampleStatusServer
                     Init();
                 }
                 _ISampleStatusSvrEvents_SinkHelper helper = new _ISampleStatusSvrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MSAcquisitionStatusUpdateDelegate = d;
                 m_aEventSinkHelpers.Add(helper);
             }
