@@ -40,107 +40,107 @@ System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
         /// Called by the server through the connection point. The payload arrives as a VARIANT
         /// marshalled to object and is forwarded without checking.
         /// </summary>
-        public void BatchStartTimeUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void BatchStartTimeUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispBatchStartTime)
         {
             // The null check also covers the moment between Advise and setting the delegate, and
             // every helper that holds a different event type.
             if (m_BatchStartTimeUpdateDelegate != null)
             {
-                m_BatchStartTimeUpdateDelegate(ds);
+                m_BatchStartTimeUpdateDelegate(pdispBatchStartTime);
             }
         }
-        public void SampleDurationUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void SampleDurationUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispSampleDuration)
         {
             if (m_SampleDurationUpdateDelegate != null)
             {
-                m_SampleDurationUpdateDelegate(ds);
+                m_SampleDurationUpdateDelegate(pdispSampleDuration);
             }
         }
 
-        public void ChangeStatusUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void ChangeStatusUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispChangeStatus)
         {
             if (m_ChangeStatusUpdateDelegate != null)
             {
-                m_ChangeStatusUpdateDelegate(ds);
+                m_ChangeStatusUpdateDelegate(pdispChangeStatus);
             }
         }
-        public void DeleteBatchUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void DeleteBatchUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispDeleteBatch)
         {
             if (m_DeleteBatchUpdateDelegate != null)
             {
-                m_DeleteBatchUpdateDelegate(ds);
+                m_DeleteBatchUpdateDelegate(pdispDeleteBatch);
             }
         }
 
-        public void DeleteSampleUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void DeleteSampleUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispDeleteSample)
         {
             if (m_DeleteSampleUpdateDelegate != null)
             {
-                m_DeleteSampleUpdateDelegate(ds);
+                m_DeleteSampleUpdateDelegate(pdispDeleteSample);
             }
         }
 
-        public void InsertBatchUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void InsertBatchUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispInsertBatch)
         {
             if (m_InsertBatchUpdateDelegate != null)
             {
-                m_InsertBatchUpdateDelegate(ds);
+                m_InsertBatchUpdateDelegate(pdispInsertBatch);
             }
         }
 
-        public void ManualSyncUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void ManualSyncUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispManualSync)
         {
             if (m_ManualSyncUpdateDelegate != null)
             {
-                m_ManualSyncUpdateDelegate(ds);
+                m_ManualSyncUpdateDelegate(pdispManualSync);
             }
         }
 
-        public void MoveBatchUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void MoveBatchUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispMoveBatch)
         {
             if (m_MoveBatchUpdateDelegate != null)
             {
-                m_MoveBatchUpdateDelegate(ds);
+                m_MoveBatchUpdateDelegate(pdispMoveBatch);
             }
         }
 
-        public void QServerStateUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void QServerStateUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispQServerState)
         {
             if (m_QServerStateUpdateDelegate != null)
             {
-                m_QServerStateUpdateDelegate(ds);
+                m_QServerStateUpdateDelegate(pdispQServerState);
             }
         }
 
-        public void QueueSnapshotUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void QueueSnapshotUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispQueueSnapshot)
         {
             if (m_QueueSnapshotUpdateDelegate != null)
             {
-                m_QueueSnapshotUpdateDelegate(ds);
+                m_QueueSnapshotUpdateDelegate(pdispQueueSnapshot);
             }
         }
 
-        public void SampleStartTimeUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void SampleStartTimeUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispSampleStartTime)
         {
             if (m_SampleStartTimeUpdateDelegate != null)
             {
-                m_SampleStartTimeUpdateDelegate(ds);
+                m_SampleStartTimeUpdateDelegate(pdispSampleStartTime);
             }
         }
 
-        public void StartTimeCountUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void StartTimeCountUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispStartTimeCount)
         {
             if (m_StartTimeCountUpdateDelegate != null)
             {
-                m_StartTimeCountUpdateDelegate(ds);
+                m_StartTimeCountUpdateDelegate(pdispStartTimeCount);
             }
         }
 
-        public void MSAcquisitionStatusUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ds)
+        public void MSAcquisitionStatusUpdate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pdispMSAcquisitionStatus)
         {
             if (m_MSAcquisitionStatusUpdateDelegate != null)
             {
-                m_MSAcquisitionStatusUpdateDelegate(ds);
+                m_MSAcquisitionStatusUpdateDelegate(pdispMSAcquisitionStatus);
             }
         }
 
